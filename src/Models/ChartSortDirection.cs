@@ -1,0 +1,9 @@
+namespace SelsaVan.Api.Client.Models {
+    /// <summary>
+    /// ASCENDING is zero, so an unset direction sorts ascending.
+    /// </summary>
+    public enum ChartSortDirection {
+        ASCENDING,
+        DESCENDING
+    }
+}

@@ -1,0 +1,16 @@
+#nullable enable
+using System.Collections.Generic;
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Unions;
+namespace SelsaVan.Api.Client.Models  {
+   public class ContainerFieldItem: IModel  {
+      /// <summary>
+      /// Typed by interface, so one row can hold fields of different kinds, including further
+      /// containers.
+      /// </summary>
+      public IEnumerable<IField> Fields { get; set; }
+      public ContainerFieldItem()
+      {
+      }
+   }
+}

@@ -1,0 +1,14 @@
+#nullable enable
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Unions;
+namespace SelsaVan.Api.Client.Models  {
+   /// <summary>
+   /// Holds the newly created copy of the template.
+   /// </summary>
+   public class CopyOcrTemplateResult: IModel  {
+      public OcrTemplate OcrTemplate { get; set; }
+      public CopyOcrTemplateResult()
+      {
+      }
+   }
+}

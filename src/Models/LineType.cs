@@ -1,0 +1,11 @@
+namespace SelsaVan.Api.Client.Models
+{
+    /// <summary>
+    /// An unset value is CHARGE, because it is the first member and has value 0.
+    /// </summary>
+    public enum LineType
+    { 
+        CHARGE,
+        ITEM
+    }
+}

@@ -1,0 +1,12 @@
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+
+namespace SelsaVan.Api.Client.Models;
+
+[Type("ReInterpretDocumentDraftRequest")]
+public class ReInterpretDocumentDraftRequest : IModel
+{
+    public DocumentActionAnswer Action { get; set; }
+    public Origin Origin { get; set; }
+    public string Path { get; set; }
+}

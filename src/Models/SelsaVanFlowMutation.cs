@@ -1,0 +1,15 @@
+#nullable enable
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Unions;
+namespace SelsaVan.Api.Client.Models  {
+   /// <summary>
+   /// Flow mutations. Row-level actions sit under FlowRow.
+   /// </summary>
+   public class SelsaVanFlowMutation: IModel  {
+      public SelsaVanFlowRowMutation FlowRow { get; set; }
+      public SetUrgentMutationResult SetUrgent { get; set; }
+      public SelsaVanFlowMutation()
+      {
+      }
+   }
+}

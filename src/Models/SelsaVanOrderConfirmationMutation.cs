@@ -1,0 +1,14 @@
+#nullable enable
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Unions;
+namespace SelsaVan.Api.Client.Models  {
+   /// <summary>
+   /// Holds the confirmation that an order confirmation was sent to the ERP system.
+   /// </summary>
+   public class SelsaVanOrderConfirmationMutation: IModel  {
+      public ConfirmOrderConfirmationSentToErpResult Confirm { get; set; }
+      public SelsaVanOrderConfirmationMutation()
+      {
+      }
+   }
+}

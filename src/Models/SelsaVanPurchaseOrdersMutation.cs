@@ -1,0 +1,14 @@
+#nullable enable
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Unions;
+namespace SelsaVan.Api.Client.Models  {
+   /// <summary>
+   /// Holds the confirmation that purchase orders were synced.
+   /// </summary>
+   public class SelsaVanPurchaseOrdersMutation: IModel  {
+      public ConfirmPurchaseOrdersSyncedResult ConfirmSynced { get; set; }
+      public SelsaVanPurchaseOrdersMutation()
+      {
+      }
+   }
+}

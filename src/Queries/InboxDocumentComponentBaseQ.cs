@@ -1,0 +1,62 @@
+using System;
+using System.Net.Http;
+using System.Linq.Expressions;
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+using SelsaVan.Api.Client.Models;
+using SelsaVan.Api.Client.Types.Utils;
+using Newtonsoft.Json;
+
+using SelsaVan.Api.Client.Annotations;
+
+namespace SelsaVan.Api.Client.Queries
+{
+	/// <summary>
+	/// The common set of properties that inbox document components expose. This type has no Visible
+	/// property, unlike the approve, forward and ignore components.
+	/// </summary>
+	[Type("InboxDocumentComponentBase")]
+	public class InboxDocumentComponentBaseQ : IQuery, IDocumentComponentQ
+
+	{
+		/// <summary>
+		/// Description of component
+		/// </summary>
+		public string Description { get; }
+
+		/// <summary>
+		/// True if the component is enabled and can be used
+		/// </summary>
+		public bool Enabled { get; }
+
+		/// <summary>
+		/// Icon name
+		/// </summary>
+		public string Icon { get; }
+
+		/// <summary>
+		/// Icon of the component
+		/// </summary>
+
+		public IconType? IconEnum { get; }
+
+		/// <summary>
+		/// Identifier of the component, marked with the Id attribute as the node key.
+		/// </summary>
+		[Id]
+		public string Id { get; }
+
+		/// <summary>
+		/// Specifies whether the component should be rendered in the toolbar. This will only ever be set as true for the component with kind <see cref="Queries.Component.ToolbarRegisterDocument" />
+		/// </summary>
+
+		public bool IsToolbarComponent { get; }
+
+		/// <summary>
+		/// Kind of component
+		/// </summary>
+
+		public Component Kind { get; }
+
+	}
+}

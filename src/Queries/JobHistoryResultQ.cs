@@ -1,0 +1,25 @@
+using System;
+using System.Net.Http;
+using System.Linq.Expressions;
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+using SelsaVan.Api.Client.Models;
+using SelsaVan.Api.Client.Types.Utils;
+using Newtonsoft.Json;
+
+using SelsaVan.Api.Client.Annotations;
+
+namespace SelsaVan.Api.Client.Queries
+{
+	/// <summary>
+	/// Wraps a single job history entry, for example as the result of an operation on a job.
+	/// </summary>
+	[Type("JobHistoryResult")]
+	public class JobHistoryResultQ : IQuery
+	{
+		/// <summary>
+		/// The related job history
+		/// </summary>
+		public JobHistoryQ JobHistory { get; }
+	}
+}

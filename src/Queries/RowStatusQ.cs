@@ -1,0 +1,15 @@
+using SelsaVan.Api.Client.Models;
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+using Scalars = SelsaVan.Api.Client.Types.Scalars;
+
+namespace SelsaVan.Api.Client.Queries {
+    /// <summary>
+    /// Query shape for a document flow row status; getters return default and carry no data.
+    /// </summary>
+    [Type("RowStatus")]
+    public class RowStatusQ : IQuery {
+        public string Description { get { return default; } }
+        public DocumentFlowRowStatus Status { get { return default; } }
+    }
+}

@@ -1,0 +1,14 @@
+using SelsaVan.Api.Client.Models;
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+using Scalars = SelsaVan.Api.Client.Types.Scalars;
+
+namespace SelsaVan.Api.Client.Queries {
+    /// <summary>
+    /// Reply to marking comments read, returning the document.
+    /// </summary>
+    [Type("SetCommentsReadResult")]
+    public class SetCommentsReadResultQ : IQuery {
+        public DocumentQ Document { get { return default; } }
+    }
+}
