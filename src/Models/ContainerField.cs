@@ -2,11 +2,8 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SelsaVan.Api.Client.Exceptions;
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Serializers;
 using SelsaVan.Api.Client.Types.Annotations;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// The fragment attribute ties this class to the CONTAINER field kind, presumably so that fields

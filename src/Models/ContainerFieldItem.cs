@@ -1,7 +1,6 @@
 #nullable enable
 using System.Collections.Generic;
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    public class ContainerFieldItem: IModel  {
       /// <summary>

@@ -1,7 +1,6 @@
 #nullable enable
 using System.Collections.Generic;
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Groups the members bound to one container type of a folder connection.

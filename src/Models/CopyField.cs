@@ -1,10 +1,8 @@
 #nullable enable
-using SelsaVan.Api.Client.Exceptions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Tied to the COPY field kind. Field holds the field being copied, which IFieldWithReference

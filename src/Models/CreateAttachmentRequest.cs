@@ -1,6 +1,5 @@
 #nullable enable
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 using SelsaVan.Api.Client.Types.Annotations;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>

@@ -346,13 +346,21 @@ namespace SelsaVan.Api.Client.Queries
     /// </summary>
     public interface IOptoQuery<out T>
     {
-        SelsaVan.Api.Client.Queries.Query Query { get; }
+        SelsaVan.Api.Client.Query Query { get; }
         System.Collections.Generic.IEnumerable<SelsaVan.Api.Client.Queries.VariableDefinition> VariableDefinitions { get; }
         /// <summary>
         /// Reads the raw JSON response back into T through the serializer it is given, which keeps
         /// this type independent of any particular JSON library.
         /// </summary>
         SelsaVan.Api.Client.Queries.ResultExtractor<T> ResultExtractor { get; }
+    }
+
+    /// <summary>
+    /// A query whose variables are typed: TVariables is the object that fills its variable
+    /// definitions.
+    /// </summary>
+    public interface IOptoQuery<out T, TVariables> : SelsaVan.Api.Client.Queries.IOptoQuery<T>
+    {
     }
 
     public interface IUiConfigurationItemQ : IQuery, IQueryFragment

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Each property holds the result of the conversation mutation of the same name, and stays null

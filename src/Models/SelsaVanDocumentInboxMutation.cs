@@ -1,6 +1,5 @@
 #nullable enable
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Inbox actions on a document. Each returns the shared component mutation result.

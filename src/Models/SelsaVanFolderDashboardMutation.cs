@@ -1,6 +1,5 @@
 #nullable enable
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Create, delete and update for dashboards, plus an update for a single widget.

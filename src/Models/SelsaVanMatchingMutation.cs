@@ -1,6 +1,5 @@
 #nullable enable
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Invoice and purchase order matching actions, each with its own result type, so a change to

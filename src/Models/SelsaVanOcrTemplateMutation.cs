@@ -1,6 +1,5 @@
 #nullable enable
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Copy uses its own request, which names the template and its origin.

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using SelsaVan.Api.Client.Types;
-using SelsaVan.Api.Client.Types.Unions;
 namespace SelsaVan.Api.Client.Models  {
    /// <summary>
    /// Root of every query. The single-item lookups are nullable and stay null when nothing is

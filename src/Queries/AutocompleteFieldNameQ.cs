@@ -1,4 +1,3 @@
-using SelsaVan.Api.Client.Exceptions;
 using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;

@@ -1,10 +1,8 @@
-using SelsaVan.Api.Client.Exceptions;
 using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 using System.Linq.Expressions;
 using System;
-using SelsaVan.Api.Client.Queries.PartialQueries;
 using SelsaVan.Api.Client.Annotations;
 
 namespace SelsaVan.Api.Client.Queries

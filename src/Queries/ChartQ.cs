@@ -1,4 +1,3 @@
-using SelsaVan.Api.Client.Queries.PartialQueries;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 using System;

@@ -3,7 +3,6 @@ using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 using Enum = System.Enum;
-using Type = SelsaVan.Api.Client.Types.Annotations.TypeAttribute;
 
 namespace SelsaVan.Api.Client.Queries
 {

@@ -2,7 +2,6 @@ using System;
 using SelsaVan.Api.Client.Annotations;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using Type = SelsaVan.Api.Client.Types.Annotations.TypeAttribute;
 
 namespace SelsaVan.Api.Client.Queries
 {

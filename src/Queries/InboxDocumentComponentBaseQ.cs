@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 using SelsaVan.Api.Client.Models;
-using SelsaVan.Api.Client.Types.Utils;
 using Newtonsoft.Json;
 
 using SelsaVan.Api.Client.Annotations;

@@ -1,9 +1,7 @@
 using SelsaVan.Api.Client;
 using SelsaVan.Api.Client.Annotations;
-using SelsaVan.Api.Client.Common;
 using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Queries;
-using SelsaVan.Api.Client.Results;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 

@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
+using System.Reflection;
 
 namespace SelsaVan.Api.Client.Serialization;
 

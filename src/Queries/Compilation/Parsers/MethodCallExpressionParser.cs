@@ -106,7 +106,8 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
                 }
 
                 var fragmentType = method.GetGenericArguments().Single();
-                var fragment = new Fragment(parent, GetTypeFrom(fragmentType));
+                // A type condition takes the bare type name, with no "!".
+                var fragment = new Fragment(parent, fragmentType.GetCustomAttribute<TypeAttribute>()?.Type ?? fragmentType.Name);
 
                 parent.Fragments.Add(fragment);
 
@@ -136,9 +137,9 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
         #region Helpers
 
         /// <summary>
-        /// Maps a CLR type to a query type name. A TypeAttribute wins, enumerables become lists,
-        /// and non-nullable types get "!". For example, int gives "Int!", int? gives "Int", and
-        /// IEnumerable&lt;int&gt; gives "[Int!]".
+        /// Maps a CLR type to a query type name. A TypeAttribute names the type, enumerables become
+        /// lists, and non-nullable types get "!". For example, int gives "Int!", int? gives "Int",
+        /// IEnumerable&lt;int&gt; gives "[Int!]", and a request class typed "Request" gives "Request!".
         /// </summary>
         private static string GetTypeFrom(Type type)
         {
@@ -148,7 +149,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
 
             if (typeAttribute != null)
             {
-                return typeAttribute.Type;
+                return $"{typeAttribute.Type}!";
             }
 
             var collectionType = false;

@@ -36,6 +36,11 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
                 return $"${this.Object}";
             }
 
+            if (this.Object is bool boolean)
+            {
+                return boolean ? "true" : "false";
+            }
+
             if (this.Type == typeof(string))
             {
                 return $"\"{this.Object}\"";

@@ -1,0 +1,13 @@
+using SelsaVan.Api.Client.Types;
+using SelsaVan.Api.Client.Types.Annotations;
+
+namespace SelsaVan.Api.Client.Models
+{
+    /// <summary>
+    /// The service's UpdateFolderGroupRequest input; no member of it is set yet.
+    /// </summary>
+    [Type("UpdateFolderGroupRequest")]
+    public class UpdateFolderGroupRequest : IModel
+    {
+    }
+}

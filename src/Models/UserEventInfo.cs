@@ -1,0 +1,11 @@
+using SelsaVan.Api.Client.Types;
+
+namespace SelsaVan.Api.Client.Models
+{
+    /// <summary>
+    /// The service's UserEventInfo; no member of it is read yet.
+    /// </summary>
+    public class UserEventInfo : IModel
+    {
+    }
+}
