@@ -252,7 +252,7 @@ public class OptoClient : IOptoClient
 	}
 
 	/// <summary>
-	/// Verified only when the token and both info objects are present; otherwise the two-factor
+	/// Signed in only when the token and both info objects are present; otherwise the two-factor
 	/// flag tells the two failure cases apart.
 	/// </summary>
 	public async Task<SignInVerificationResult> VerifyCredentialsAsync()
@@ -261,10 +261,10 @@ public class OptoClient : IOptoClient
 
 		return
 			_accessToken != null && _environmentInfo != null && _userInfo != null
-				? SignInVerificationResult.Verified
+				? SignInVerificationResult.SignedIn
 				: TwoFactorAuthRequired
 					? SignInVerificationResult.TwoFactorAuthRequired
-					: SignInVerificationResult.Unverified;
+					: SignInVerificationResult.Failed;
 	}
 
 	/// <summary>
@@ -361,7 +361,7 @@ public class OptoClient : IOptoClient
 	/// </summary>
 	private Task<T> SendAsync<T>(Request<T> request)
 	{
-		return _client.ExecuteAsync(new Query(request.Query), request.Variables, null);
+		return _client.ExecuteAsync<T>(new Query(request.Query), request.Variables, null);
 	}
 
 	private void SetInfoFrom(SelsaVanQuery query)
