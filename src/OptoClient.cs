@@ -83,7 +83,7 @@ public class OptoClient : IOptoClient
 		IGraphQlClient client = new GraphQlClient(
 			_uri,
 			new OptoJsonNetSerializer(
-				id => DownloadFileAsync(id).Result),
+				id => DownloadFileAsync(id).GetAwaiter().GetResult()),
 			OnBeforeExecute);
 
 		// Five retries 500 ms apart give at most six attempts per request, and every attempt is

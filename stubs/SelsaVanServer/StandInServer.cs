@@ -50,6 +50,11 @@ public static class StandInServer
 			return Results.Text(serializer.Serialize(result), "application/json");
 		});
 
+		app.MapGet("/api/file/{id}", (HttpContext http, string id) =>
+			store.CallerFrom(http.Request).User == null ? Results.Unauthorized()
+			: store.Data.Files.TryGetValue(id, out var content) ? Results.Bytes(Encoding.UTF8.GetBytes(content), "application/octet-stream")
+			: Results.NotFound());
+
 		return app;
 	}
 
@@ -59,6 +64,12 @@ public static class StandInServer
 		{
 			void Resolve(string type, string field, Func<IResolveFieldContext, object> resolver) =>
 				builder.Types.For(type).FieldFor(field).Resolver = new FuncFieldResolver<object>(resolver);
+			void ResolveSignedIn(string type, string field, Func<IResolveFieldContext, object> resolver) =>
+				Resolve(type, field, ctx =>
+				{
+					SignedIn(ctx);
+					return resolver(ctx);
+				});
 
 			Resolve("SelsaVanQuery", "viewer", ctx => ((Caller)ctx.Source).User);
 			Resolve("SelsaVanQuery", "environment", ctx => new { store.Data.CoreVersion });
@@ -68,6 +79,23 @@ public static class StandInServer
 				ctx.GetArgument<string>("twoFactorAuthCode")));
 			Resolve("SelsaVanTokenMutation", "createForSaml", ctx => store.SignIn(store.UserFromSaml(ctx.GetArgument<string>("samlResponse")), null, checkTwoFactor: false));
 			Resolve("SelsaVanTokenMutation", "renew", ctx => store.Renew(SignedIn(ctx), (Caller)ctx.Source));
+
+			ResolveSignedIn("SelsaVanQuery", "document", ctx => store.Data.Documents.FirstOrDefault(x => x.Path == ctx.GetArgument<string>("path")));
+			ResolveSignedIn("SelsaVanQuery", "documents", ctx => new { Nodes = store.Data.Documents.Where(x => x.Path.StartsWith(ctx.GetArgument<string>("path").TrimEnd('/') + "/")).ToList() });
+			ResolveSignedIn("SelsaVanQuery", "attachment", ctx => store.Data.Documents.SelectMany(x => x.Attachments).FirstOrDefault(x => x.Path == ctx.GetArgument<string>("attachmentPath")));
+			Resolve("Document", "comments", ctx => new { Nodes = ((DocumentData)ctx.Source).Comments });
+			Resolve("Document", "attachments", ctx => new { Nodes = ((DocumentData)ctx.Source).Attachments });
+			Resolve("StringField", "value", ctx => ((FieldData)ctx.Source).Value.GetString());
+			Resolve("DecimalField", "value", ctx => ((FieldData)ctx.Source).Value.GetDecimal());
+			builder.Types.For("StringField").IsTypeOfFunc = x => x is FieldData { Kind: "STRING" };
+			builder.Types.For("DecimalField").IsTypeOfFunc = x => x is FieldData { Kind: "DECIMAL" };
+			ResolveSignedIn("SelsaVanMutation", "comments", ctx => ctx.Source);
+			Resolve("SelsaVanCommentMutation", "create", ctx =>
+			{
+				var request = ctx.GetArgument<Dictionary<string, object>>("request");
+				var document = store.Data.Documents.FirstOrDefault(x => x.Path == (string)request["path"]) ?? throw new ExecutionError("No document at that path.");
+				return new { Comment = store.AddComment(document, (string)request["message"], request.GetValueOrDefault("isImportant") as bool? ?? false) };
+			});
 		});
 	}
 
@@ -93,6 +121,7 @@ public record TokenResult(string Token, bool TwoFactorAuthRequired, Caller Query
 public class Store
 {
 	private readonly ConcurrentDictionary<string, UserData> _tokens = new();
+	private int _lastCommentId = 1000;
 
 	public Store(StandInData data)
 	{
@@ -144,6 +173,16 @@ public class Store
 		return new TokenResult(Issue(user), false, null);
 	}
 
+	public CommentData AddComment(DocumentData document, string message, bool isImportant)
+	{
+		lock (document)
+		{
+			var comment = new CommentData { Id = $"c{Interlocked.Increment(ref _lastCommentId)}", Message = message, IsImportant = isImportant };
+			document.Comments = document.Comments.Append(comment).ToList();
+			return comment;
+		}
+	}
+
 	private string Issue(UserData user)
 	{
 		string Part(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
@@ -157,8 +196,42 @@ public class Store
 public class StandInData
 {
 	public string CoreVersion { get; set; }
+	public List<DocumentData> Documents { get; set; } = new();
+	public Dictionary<string, string> Files { get; set; } = new();
 	public Dictionary<string, string> NamedQueries { get; set; } = new();
 	public List<UserData> Users { get; set; } = new();
+}
+
+public class DocumentData
+{
+	public List<AttachmentData> Attachments { get; set; } = new();
+	public List<CommentData> Comments { get; set; } = new();
+	public List<FieldData> Fields { get; set; } = new();
+	public string Id { get; set; }
+	public string Path { get; set; }
+}
+
+public class FieldData
+{
+	public string Id { get; set; }
+	public string Kind { get; set; }
+	public string Name { get; set; }
+	public JsonElement Value { get; set; }
+}
+
+public class CommentData
+{
+	public string Id { get; set; }
+	public bool IsImportant { get; set; }
+	public string Message { get; set; }
+}
+
+public class AttachmentData
+{
+	public string File { get; set; }
+	public string Id { get; set; }
+	public string Name { get; set; }
+	public string Path { get; set; }
 }
 
 public class UserData
