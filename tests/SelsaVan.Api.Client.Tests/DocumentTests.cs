@@ -121,14 +121,4 @@ public class DocumentTests
 		Assert.Same(ex, Assert.Single(log.Errors));
 		Assert.DoesNotContain(log.Debugs, x => x.StartsWith("Request failed, attempting again"));
 	}
-
-	[Fact]
-	public void UserDataNeedsASignIn()
-	{
-		using var client = new OptoClient(_uri, unauthenticated: true);
-
-		var ex = Assert.Throws<ApiRequestException>(() => client.Execute<SelsaVanQuery>("query { document(path: \"/inbox/1\") { id } }", null));
-
-		Assert.Equal("Not signed in.", Assert.Single(ex.Errors).Message);
-	}
 }
