@@ -20,11 +20,5 @@ namespace SelsaVan.Api.Client.Queries
         {
             return null;
         }
-
-        public static IFragmentCollection<T> WithFragments<T>(this Connection<T> connection)
-            where T : IQueryFragment
-        {
-            return null;
-        }
     }
 }

@@ -81,6 +81,12 @@ public class QueryCompilerTests
 		Assert.Equal("query Fields { document(path: \"/inbox/1\") { fields { ... on StringField { value } name kind } } }", Text(query));
 		var result = query.ResultExtractor("""{"document":{"fields":[{"value":"x","name":"Title","kind":"STRING"}]}}""", Serializer).Single();
 		Assert.Equal(("Title", FieldKind.STRING), (result.Name, result.Kind));
+
+		var components = new OptoQueryFactory().Create("Components", q => q.Document("/x").Components("/y").Nodes.WithFragments().On<ApproveInboxDocumentComponentQ>().Select(s => s.Description).SelectConnection(c => new { c.Kind, c.Icon }));
+
+		Assert.Equal("query Components { document(path: \"/x\") { components(fromFolderPath: \"/y\") { nodes { ... on ApproveInboxDocumentComponent { description } kind icon } } } }", Text(components));
+		var node = Assert.Single(components.ResultExtractor("""{"document":{"components":{"nodes":[{"description":"d","kind":"ARCHIVE_APPROVE","icon":"i"}]}}}""", Serializer).Nodes);
+		Assert.Equal((Component.ARCHIVE_APPROVE, "i"), (node.Kind, node.Icon));
 	}
 
 	[Fact]

@@ -146,12 +146,12 @@ namespace SelsaVan.Api.Client.Queries.Compilation
         }
 
         /// <summary>
-        /// Applies the selector to each item of a list, or to the nodes of a connection.
+        /// Applies the selector to each item of a list.
         /// </summary>
         private static Array Select(JsonNode source, Expression selector, IDictionary<ParameterExpression, JsonNode> scopes, string alias, IJsonSerializer serializer)
         {
             var lambda = Lambda(selector);
-            var nodes = source as JsonArray ?? source?["nodes"] as JsonArray;
+            var nodes = source as JsonArray;
 
             if (nodes == null)
             {
