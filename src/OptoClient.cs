@@ -126,6 +126,7 @@ public class OptoClient : IOptoClient
 	public void Dispose()
 	{
 		_client.Dispose();
+		_httpClient?.Dispose();
 
 		_accessTokenRenewalTimer?.Dispose();
 		_accessTokenRenewalTimer = null;
@@ -283,6 +284,7 @@ public class OptoClient : IOptoClient
 		HttpResponseMessage response = await HttpClient.SendAsync(request, HttpCompletionOption.ResponseHeadersRead).ConfigureAwait(false);
 		if (response.StatusCode != HttpStatusCode.OK)
 		{
+			response.Dispose();
 			throw new ApiRequestException("Unable to download a file.", response.StatusCode, null);
 		}
 
@@ -299,7 +301,7 @@ public class OptoClient : IOptoClient
 
 		_accessToken = token?.Token;
 		// Create is preferred over renew and SAML when several are present.
-		TwoFactorAuthRequired = token.TwoFactorAuthRequired;
+		TwoFactorAuthRequired = token?.TwoFactorAuthRequired == true;
 	}
 
 	private void OnBeforeExecute(HttpRequestMessage request)

@@ -8,6 +8,7 @@ namespace SelsaVan.Api.Client.Models
         AGGREGATED,
         GROUPED,
         GROUPED_AND_AGGREGATED,
-        SEARCH_LAYOUT
+        SEARCH_LAYOUT,
+        CONFIGURATION_ITEM_ACTIONS
     }
 }

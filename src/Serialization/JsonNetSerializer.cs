@@ -23,6 +23,7 @@ public class JsonNetSerializer : IJsonSerializer
 			ContractResolver = new CamelCasePropertyNamesContractResolver(),
 			DateFormatHandling = DateFormatHandling.IsoDateFormat,
 			DateFormatString = @"yyyy'-'MM'-'dd'T'HH':'mm':'ss.FFFFFFF'Z'",
+			DateTimeZoneHandling = DateTimeZoneHandling.Utc,
 			FloatParseHandling = FloatParseHandling.Decimal,
 			Converters = converters
 		};

@@ -51,6 +51,9 @@ public class QueryCompilerTests
 
 		Assert.Equal("query Doc { document(path: \"/inbox/1\") { id } }", Text(new OptoQueryFactory().Create("Doc", q => q.Document("/inbox/1").Id)));
 		Assert.Equal("query Doc { document(path: \"/inbox/1\") { id } }", Text(new OptoQueryFactory().Create("Doc", q => q.Document(path).Id)));
+
+		var quoted = "/in\"box\\";
+		Assert.Equal("query Doc { document(path: \"/in\\\"box\\\\\") { id } }", Text(new OptoQueryFactory().Create("Doc", q => q.Document(quoted).Id)));
 	}
 
 	[Fact]

@@ -39,6 +39,26 @@ public class SerializationTests
 		var serializer = new JsonNetSerializer();
 
 		Assert.Equal(FieldKind.DECIMAL, serializer.Deserialize<FieldKind>("\"DECIMAL\""));
+		Assert.Equal(SearchContentKind.CONFIGURATION_ITEM_ACTIONS, serializer.Deserialize<SearchConnection>("""{"contentKind":"CONFIGURATION_ITEM_ACTIONS"}""").ContentKind);
 		Assert.ThrowsAny<Exception>(() => serializer.Deserialize<FieldKind>("1"));
+	}
+
+	[Fact]
+	public void LocalTimesAreWrittenInUtc()
+	{
+		var zone = System.Environment.GetEnvironmentVariable("TZ");
+		System.Environment.SetEnvironmentVariable("TZ", "Etc/GMT-2");
+		TimeZoneInfo.ClearCachedData();
+		try
+		{
+			var local = new DateTime(2026, 1, 2, 12, 0, 0, DateTimeKind.Local);
+
+			Assert.Equal("\"2026-01-02T10:00:00Z\"", new JsonNetSerializer().Serialize(local));
+		}
+		finally
+		{
+			System.Environment.SetEnvironmentVariable("TZ", zone);
+			TimeZoneInfo.ClearCachedData();
+		}
 	}
 }

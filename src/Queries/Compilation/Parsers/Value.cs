@@ -22,7 +22,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
 
         /// <summary>
         /// Variables render as "$name" and strings are quoted, for example "abc" renders with
-        /// quotes. Embedded quotes are not escaped.
+        /// quotes. Embedded quotes and backslashes are escaped with a backslash.
         /// </summary>
         public override string ToString()
         {
@@ -43,7 +43,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
 
             if (this.Type == typeof(string))
             {
-                return $"\"{this.Object}\"";
+                return $"\"{this.Object.ToString().Replace("\\", "\\\\").Replace("\"", "\\\"")}\"";
             }
 
             return this.Object.ToString();
