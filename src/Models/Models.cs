@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using Models = SelsaVan.Api.Client.Models;
 
 #pragma warning disable
 namespace SelsaVan.Api.Client.Models

@@ -5,7 +5,6 @@ using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
 using System;
 using System.Collections.Generic;
-using Annotations = SelsaVan.Api.Client.Annotations;
 
 namespace SelsaVan.Api.Client.Queries
 {

@@ -1,7 +1,6 @@
 using SelsaVan.Api.Client.Queries.Compilation;
 using System;
 using System.Linq.Expressions;
-using OQC = SelsaVan.Api.Client.Queries.Compilation.OptoQueryCompiler;
 
 namespace SelsaVan.Api.Client.Queries
 {
@@ -18,7 +17,7 @@ namespace SelsaVan.Api.Client.Queries
             _kind = kind;
             // With no compiler given, each factory builds its own OptoQueryCompiler, so factories
             // that are created separately do not share one compiler.
-            _compiler = compiler ?? new  OQC();
+            _compiler = compiler ?? new OptoQueryCompiler();
         }
         public IOptoQuery<TResult> Create<TResult>(string name, Expression<Func<TSource, TResult>> queryExpression)
             => _compiler.Compile<TSource, TResult>(_kind, queryExpression, name);

@@ -4,7 +4,6 @@ using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Queries;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using Annotations = SelsaVan.Api.Client.Annotations;
 
 namespace SelsaVan.Api.Client.Queries
 {

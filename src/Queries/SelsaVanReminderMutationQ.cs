@@ -1,7 +1,6 @@
 using SelsaVan.Api.Client.Models;
 using SelsaVan.Api.Client.Types;
 using SelsaVan.Api.Client.Types.Annotations;
-using Enum = System.Enum;
 
 namespace SelsaVan.Api.Client.Queries
 {
