@@ -85,7 +85,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
 
             if (directive != null)
             {
-                ((context.FieldCollection as Field))?.Directives.Add(new Directive(methodCallExpression, name, parameters));
+                (context.FieldCollection as Field)?.Directives.Add(new Directive(methodCallExpression, name, parameters));
             }
             else if (method.Name == "WithFragments")
             {
@@ -152,7 +152,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
                 return $"{typeAttribute.Type}!";
             }
 
-            var collectionType = false;
+            var nullable = false;
 
             if (effectiveType.IsGenericType)
             {
@@ -166,9 +166,8 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
                 }
                 else if (definition == typeof(Nullable<>))
                 {
-                    // Despite the flag's name, this marks the type as nullable, so no "!" suffix
-                    // is added.
-                    collectionType = true;
+                    // A nullable type gets no "!" suffix.
+                    nullable = true;
 
                     effectiveType = effectiveType.GetGenericArguments().Single();
 
@@ -182,15 +181,15 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
                 else
                 {
                     // By-ref types are treated as nullable, and all other types are non-null.
-                    collectionType = effectiveType.IsByRef;
+                    nullable = effectiveType.IsByRef;
                 }
             }
             else
             {
-                collectionType = effectiveType.IsByRef;
+                nullable = effectiveType.IsByRef;
             }
 
-            var nonNullable = !collectionType ? "!" : string.Empty;
+            var nonNullable = !nullable ? "!" : string.Empty;
 
             if (effectiveType == typeof(int) || effectiveType == typeof(long) || effectiveType == typeof(short))
             {

@@ -75,9 +75,7 @@ namespace SelsaVan.Api.Client.Queries.Compilation.Parsers
 
             try
             {
-                var result = lambda.Compile().DynamicInvoke();
-
-                return result;
+                return lambda.Compile().DynamicInvoke();
             }
             catch (System.Reflection.TargetInvocationException)
             {
